@@ -1,0 +1,315 @@
+using System;
+using System.Windows.Forms;
+
+namespace مديريت_تعمير_گاه
+{
+    public partial class frmTanzim : Form
+    {
+        public frmTanzim()
+        {
+            InitializeComponent();
+        }
+
+        private void tabPage1_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            
+            if (txtGhabl.Text == txtRamz.Text && txtNew.Text==txtNew2.Text)
+            {
+                txtRamz.Text = txtNew2.Text;
+                tblRamzTableAdapter.UpdateQuery(txtRamz.Text, txtGhabl.Text);
+                txtGhabl.Text = "";
+                txtNew.Text = "";
+                txtNew2.Text = "";
+            }
+        }
+
+        private void textBox1_TextChanged(object sender, EventArgs e)
+        {
+
+        }
+
+        private void frmTanzim_Load(object sender, EventArgs e)
+        {
+            this.tblsettingTableAdapter.Fill(this.dataSet1.tblsetting);
+            this.tblRamzTableAdapter.Fill(this.dataSet1.tblRamz);
+            مديريت_تعمير_گاه.DataSet1TableAdapters.tblsettingTableAdapter Tsetting = new DataSet1TableAdapters.tblsettingTableAdapter();
+            Tsetting.Fill(this.dataSet1.tblsetting);
+            if (this.dataSet1.tblsetting.Rows[0]["loginform"].ToString() == "1")
+                this.checkBox1.Checked = true;
+            else
+                this.checkBox1.Checked = false;
+        }
+
+        private void btnAddTahvildar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DataSet1TableAdapters.tblAddTahvildarTableAdapter a;
+                a = new DataSet1TableAdapters.tblAddTahvildarTableAdapter();
+                a.Insert(txtAddTahvildar.Text);
+            }
+            catch 
+            {
+                lblTahvildar.Text = "ورودی تکراری است";
+            }
+        }
+
+        private void btnAddType_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DataSet1TableAdapters.tblAddTypeTableAdapter a;
+                a = new DataSet1TableAdapters.tblAddTypeTableAdapter();
+                a.Insert(txtAddType.Text);
+            }
+            catch 
+            {
+                lblType.Text = "ورودی تکراری است";
+            }
+        }
+
+        private void groupBox3_Enter(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnAddEirad_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DataSet1TableAdapters.tblAddEiradTableAdapter a;
+                a = new DataSet1TableAdapters.tblAddEiradTableAdapter();
+                a.Insert(txtAddEirad.Text);
+            }
+            catch
+            {
+                lblEirad.Text = "ورودی تکراری است";
+            }
+        }
+
+        private void btnAddKhadamat_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DataSet1TableAdapters.tblAddKhadamatTableAdapter a;
+                a = new DataSet1TableAdapters.tblAddKhadamatTableAdapter();
+                a.Insert(txtAddKhadamat.Text);
+                txtAddKhadamat.Text = "";
+            }
+            catch 
+            {
+                lblKhadamat.Text = "ورودی تکراری است";
+            }
+        }
+
+        private void btnAddTamirkar_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DataSet1TableAdapters.tblAddTamirkarTableAdapter a;
+                a = new DataSet1TableAdapters.tblAddTamirkarTableAdapter();
+                a.Insert(txtAddTamirkar.Text);
+                txtAddTamirkar.Text = "";
+            }
+            catch
+            {
+                lblTamirkar.Text = "ورودی تکراری است";
+            }
+        }
+
+        private void btnDelTahvildar_Click(object sender, EventArgs e)
+        {
+            DataSet1TableAdapters.tblAddTahvildarTableAdapter a;
+            a = new DataSet1TableAdapters.tblAddTahvildarTableAdapter();
+            a.Delete(txtAddTahvildar.Text);
+        }
+
+        private void btnDelKhadamat_Click(object sender, EventArgs e)
+        {
+            DataSet1TableAdapters.tblAddKhadamatTableAdapter a;
+            a = new DataSet1TableAdapters.tblAddKhadamatTableAdapter();
+            a.Delete(txtAddKhadamat.Text);
+            txtAddKhadamat.Text = "";
+        }
+
+        private void btnDelTamirkar_Click(object sender, EventArgs e)
+        {
+            DataSet1TableAdapters.tblAddTamirkarTableAdapter a;
+            a = new DataSet1TableAdapters.tblAddTamirkarTableAdapter();
+            a.Delete(txtAddTamirkar.Text);
+            txtAddTamirkar.Text = "";
+        }
+
+        private void btnDelType_Click(object sender, EventArgs e)
+        {
+            DataSet1TableAdapters.tblAddTypeTableAdapter a;
+            a = new DataSet1TableAdapters.tblAddTypeTableAdapter();
+            a.Delete(txtAddType.Text);
+        }
+
+        private void btnDelEirad_Click(object sender, EventArgs e)
+        {
+            DataSet1TableAdapters.tblAddEiradTableAdapter a;
+            a = new DataSet1TableAdapters.tblAddEiradTableAdapter();
+            a.Delete(txtAddEirad.Text);
+        }
+
+        private void txtAddTamirkar_TextChanged(object sender, EventArgs e)
+        {
+            lblTamirkar.Text = "";
+            if (txtAddTamirkar.Text == "")
+            {
+                btnAddTamirkar.Enabled = false;
+                btnDelTamirkar.Enabled = false;
+            }
+            else
+            {
+                btnAddTamirkar.Enabled = true;
+                btnDelTamirkar.Enabled = true;
+            }
+        }
+
+        private void txtAddKhadamat_TextChanged(object sender, EventArgs e)
+        {
+            lblKhadamat.Text = "";
+            if(txtAddKhadamat.Text =="")
+            {
+                btnAddKhadamat.Enabled = false;
+                btnDelKhadamat.Enabled = false;
+            }
+            else
+            {
+                btnAddKhadamat.Enabled = true;
+                btnDelKhadamat.Enabled = true;
+            }
+        }
+
+        private void txtAddTahvildar_TextChanged(object sender, EventArgs e)
+        {
+            lblTahvildar.Text = "";
+            if(txtAddTahvildar.Text =="")
+            {
+                btnAddTahvildar.Enabled = false;
+                btnDelTahvildar.Enabled = false;
+            }
+            else
+            {
+                btnAddTahvildar.Enabled = true;
+                btnDelTahvildar.Enabled = true;
+            }
+        }
+
+        private void txtAddType_TextChanged(object sender, EventArgs e)
+        {
+            lblType.Text = "";
+            if (txtAddType.Text == "")
+            {
+                btnAddType.Enabled = false;
+                btnDelType.Enabled = false;
+            }
+            else
+            {
+                btnAddType.Enabled = true;
+                btnDelType.Enabled = true;
+            }
+        }
+
+        private void txtAddEirad_TextChanged(object sender, EventArgs e)
+        {
+            lblEirad.Text = "";
+            if(txtAddEirad.Text =="")
+            {
+                btnAddEirad.Enabled = false;
+                btnDelEirad.Enabled = false;
+            }
+            else
+            {
+                btnAddEirad.Enabled = true;
+                btnDelEirad.Enabled = true;
+            }
+        }
+
+        private void txtGhabl_Leave(object sender, EventArgs e)
+        {
+            if (txtGhabl.Text != txtRamz.Text)
+                label1.Text = "رمز قبلی اشتباه است";
+            else
+                label1.Text = "";
+        }
+
+        private void txtGhabl_TextChanged(object sender, EventArgs e)
+        {
+            if (txtGhabl.Text == "")
+                btnSave.Enabled = false;
+            else
+                btnSave.Enabled = true;
+        }
+
+        private void txtNew2_Leave(object sender, EventArgs e)
+        {
+            if (txtNew2.Text != txtNew.Text)
+                label2.Text = "تکرار رمز اشتباه است";
+            else
+                label2.Text = "";
+        }
+
+        private void label6_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        {
+            DataSet1TableAdapters.tblsettingTableAdapter Tsetting;
+            if (checkBox1.Checked)
+            {
+                Tsetting = new DataSet1TableAdapters.tblsettingTableAdapter();
+                Tsetting.UpdateQueryLoginForm(1);
+            }
+            else
+            {
+                Tsetting = new DataSet1TableAdapters.tblsettingTableAdapter();
+                Tsetting.UpdateQueryLoginForm(0);
+            }
+        }
+
+        private void frmTanzim_Activated(object sender, EventArgs e)
+        {
+        }
+
+        private void btnTaghirName_Click(object sender, EventArgs e)
+        {
+            tblsettingTableAdapter.UpdateQueryNameKargah(txtTaghirName.Text);
+            txtTaghirName.Text = "";
+        }
+
+        private void txtTaghirName_TextChanged(object sender, EventArgs e)
+        {
+            if (txtTaghirName.Text == "")
+                btnTaghirName.Enabled = false;
+            else
+                btnTaghirName.Enabled = true;
+        }
+
+        private void txtTaghirAdress_TextChanged(object sender, EventArgs e)
+        {
+            if (txtTaghirAdress.Text == "")
+                btnTaghirAdress.Enabled = false;
+            else
+                btnTaghirAdress.Enabled = true;
+        }
+
+        private void btnTaghirAdress_Click(object sender, EventArgs e)
+        {
+            tblsettingTableAdapter.UpdateQueryAdressKargah(txtTaghirAdress.Text);
+            txtTaghirAdress.Text = "";
+        }
+
+        
+    }
+}
