@@ -11,12 +11,12 @@ namespace مديريت_تعمير_گاه.Tests
     // Each test opens the real window on a fresh database made from schema.sql.
     public class FormTests : IDisposable
     {
+        readonly string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
         readonly string connectionString;
         frmTanzim form;
 
         public FormTests()
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".db");
             connectionString = "Data Source=" + path;
             Properties.Settings.Default["ModiriatTamirgahConnectionString"] = connectionString;
             Sql(File.ReadAllText("schema.sql"));
@@ -34,6 +34,7 @@ namespace مديريت_تعمير_گاه.Tests
         public void Dispose()
         {
             form.Close();
+            File.Delete(path);
         }
 
         object Sql(string sql)
@@ -51,12 +52,11 @@ namespace مديريت_تعمير_گاه.Tests
             return (T)form.Controls.Find(name, true)[0];
         }
 
-        TextBox Type(string name, string text)
+        void Type(string name, string text)
         {
             TextBox box = Find<TextBox>(name);
             form.ActiveControl = box;
             box.Text = text;
-            return box;
         }
 
         void Click(string name)
