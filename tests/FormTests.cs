@@ -133,7 +133,7 @@ namespace مديريت_تعمير_گاه.Tests
         [InlineData("Tamirkar", true)]
         public void ListAddsRefusesRepeatAndDeletes(string list, bool clears)
         {
-            string count = "SELECT COUNT(*) FROM tblAdd" + list + " WHERE Name = 'علی'";
+            string count = "SELECT COUNT(*) FROM tblAdd" + list;
             Assert.False(Find<Button>("btnAdd" + list).Enabled || Find<Button>("btnDel" + list).Enabled);
             Type("txtAdd" + list, "علی");
             Click("btnAdd" + list);
