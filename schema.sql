@@ -7,4 +7,5 @@ CREATE TABLE tblAddEirad (Name TEXT NOT NULL PRIMARY KEY);
 CREATE TABLE tblAddKhadamat (Name TEXT NOT NULL PRIMARY KEY);
 CREATE TABLE tblAddTamirkar (Name TEXT NOT NULL PRIMARY KEY);
 INSERT INTO tblsetting (loginform) VALUES (1);
-INSERT INTO tblRamz (Ramz) VALUES ('1234');
+-- The first password, 1234, kept as salt:hash (PBKDF2-SHA256, 100000 rounds), as frmTanzim checks it.
+INSERT INTO tblRamz (Ramz) VALUES ('nVv6J+bsqgcd+t2odiOdQg==:XV8nBHVKvBNHuWGiu68Q4AYAzge2cTYbOnQnNU6lfOo=');

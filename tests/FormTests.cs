@@ -74,7 +74,8 @@ namespace مديريت_تعمير_گاه.Tests
         public void LoadShowsLoginFormSettingAndPassword()
         {
             Assert.True(Find<CheckBox>("checkBox1").Checked);
-            Assert.Equal("1234", Find<TextBox>("txtRamz").Text);
+            Assert.Equal(Sql("SELECT Ramz FROM tblRamz"), Find<TextBox>("txtRamz").Text);
+            Assert.NotEqual("1234", Find<TextBox>("txtRamz").Text);
         }
 
         [Fact]
@@ -85,13 +86,24 @@ namespace مديريت_تعمير_گاه.Tests
             Type("txtNew", "5678");
             Type("txtNew2", "5678");
             Click("btnSave");
-            Assert.Equal("5678", Sql("SELECT Ramz FROM tblRamz"));
+            Assert.NotEqual("5678", Sql("SELECT Ramz FROM tblRamz"));
             Assert.Equal("", Find<TextBox>("txtGhabl").Text + Find<TextBox>("txtNew").Text + Find<TextBox>("txtNew2").Text);
+
+            // Opened again, the window takes the new password as the old one, and no longer the first.
+            Open();
+            ShowTab("lblNew2");
+            Type("txtGhabl", "1234");
+            Type("txtNew", "");
+            Assert.Equal("رمز قبلی اشتباه است", Find<Label>("label1").Text);
+            Type("txtGhabl", "5678");
+            Type("txtNew", "");
+            Assert.Equal("", Find<Label>("label1").Text);
         }
 
         [Fact]
         public void ChangePasswordRefusesWrongOldPasswordOrUnlikeRepeat()
         {
+            object first = Sql("SELECT Ramz FROM tblRamz");
             ShowTab("lblNew2");
             Assert.False(Find<Button>("btnSave").Enabled);
             Type("txtGhabl", "0000");
@@ -99,7 +111,7 @@ namespace مديريت_تعمير_گاه.Tests
             Assert.Equal("رمز قبلی اشتباه است", Find<Label>("label1").Text);
             Type("txtNew2", "5678");
             Click("btnSave");
-            Assert.Equal("1234", Sql("SELECT Ramz FROM tblRamz"));
+            Assert.Equal(first, Sql("SELECT Ramz FROM tblRamz"));
 
             Type("txtGhabl", "1234");
             Type("txtNew2", "9999");
@@ -107,7 +119,7 @@ namespace مديريت_تعمير_گاه.Tests
             Assert.Equal("", Find<Label>("label1").Text);
             Assert.Equal("تکرار رمز اشتباه است", Find<Label>("label2").Text);
             Click("btnSave");
-            Assert.Equal("1234", Sql("SELECT Ramz FROM tblRamz"));
+            Assert.Equal(first, Sql("SELECT Ramz FROM tblRamz"));
 
             Type("txtGhabl", "");
             Assert.False(Find<Button>("btnSave").Enabled);

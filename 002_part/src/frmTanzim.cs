@@ -1,4 +1,5 @@
 using System;
+using System.Security.Cryptography;
 using System.Windows.Forms;
 
 namespace مديريت_تعمير_گاه
@@ -15,13 +16,30 @@ namespace مديريت_تعمير_گاه
 
         }
 
+        // The password is kept as "salt:hash" (PBKDF2-SHA256): hashes ramz with the salt of stored, or with a new salt when stored is null.
+        // One kept before hashing, with no ':', is checked as it is until it is changed.
+        static string HashRamz(string ramz, string stored)
+        {
+            if (stored != null && !stored.Contains(":"))
+                return ramz;
+            byte[] salt = new byte[16];
+            if (stored == null)
+                using (RandomNumberGenerator random = RandomNumberGenerator.Create())
+                    random.GetBytes(salt);
+            else
+                salt = Convert.FromBase64String(stored.Split(':')[0]);
+            using (Rfc2898DeriveBytes hash = new Rfc2898DeriveBytes(ramz, salt, 100000, HashAlgorithmName.SHA256))
+                return Convert.ToBase64String(salt) + ":" + Convert.ToBase64String(hash.GetBytes(32));
+        }
+
         private void btnSave_Click(object sender, EventArgs e)
         {
             
-            if (txtGhabl.Text == txtRamz.Text && txtNew.Text==txtNew2.Text)
+            if (HashRamz(txtGhabl.Text, txtRamz.Text) == txtRamz.Text && txtNew.Text==txtNew2.Text)
             {
-                txtRamz.Text = txtNew2.Text;
-                tblRamzTableAdapter.UpdateQuery(txtRamz.Text, txtGhabl.Text);
+                string ghabl = txtRamz.Text;
+                txtRamz.Text = HashRamz(txtNew2.Text, null);
+                tblRamzTableAdapter.UpdateQuery(txtRamz.Text, ghabl);
                 txtGhabl.Text = "";
                 txtNew.Text = "";
                 txtNew2.Text = "";
@@ -236,7 +254,7 @@ namespace مديريت_تعمير_گاه
 
         private void txtGhabl_Leave(object sender, EventArgs e)
         {
-            if (txtGhabl.Text != txtRamz.Text)
+            if (HashRamz(txtGhabl.Text, txtRamz.Text) != txtRamz.Text)
                 label1.Text = "رمز قبلی اشتباه است";
             else
                 label1.Text = "";
