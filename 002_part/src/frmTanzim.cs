@@ -1,6 +1,7 @@
 using System;
 using System.Security.Cryptography;
 using System.Windows.Forms;
+using Mono.Data.Sqlite;
 
 namespace مديريت_تعمير_گاه
 {
@@ -71,9 +72,13 @@ namespace مديريت_تعمير_گاه
                 a = new DataSet1TableAdapters.tblAddTahvildarTableAdapter();
                 a.Insert(txtAddTahvildar.Text);
             }
-            catch 
+            catch (SqliteException ex) when (ex.ErrorCode == SQLiteErrorCode.Constraint)
             {
                 lblTahvildar.Text = "ورودی تکراری است";
+            }
+            catch (Exception ex)
+            {
+                lblTahvildar.Text = ex.Message;
             }
         }
 
@@ -85,9 +90,13 @@ namespace مديريت_تعمير_گاه
                 a = new DataSet1TableAdapters.tblAddTypeTableAdapter();
                 a.Insert(txtAddType.Text);
             }
-            catch 
+            catch (SqliteException ex) when (ex.ErrorCode == SQLiteErrorCode.Constraint)
             {
                 lblType.Text = "ورودی تکراری است";
+            }
+            catch (Exception ex)
+            {
+                lblType.Text = ex.Message;
             }
         }
 
@@ -104,9 +113,13 @@ namespace مديريت_تعمير_گاه
                 a = new DataSet1TableAdapters.tblAddEiradTableAdapter();
                 a.Insert(txtAddEirad.Text);
             }
-            catch
+            catch (SqliteException ex) when (ex.ErrorCode == SQLiteErrorCode.Constraint)
             {
                 lblEirad.Text = "ورودی تکراری است";
+            }
+            catch (Exception ex)
+            {
+                lblEirad.Text = ex.Message;
             }
         }
 
@@ -119,9 +132,13 @@ namespace مديريت_تعمير_گاه
                 a.Insert(txtAddKhadamat.Text);
                 txtAddKhadamat.Text = "";
             }
-            catch 
+            catch (SqliteException ex) when (ex.ErrorCode == SQLiteErrorCode.Constraint)
             {
                 lblKhadamat.Text = "ورودی تکراری است";
+            }
+            catch (Exception ex)
+            {
+                lblKhadamat.Text = ex.Message;
             }
         }
 
@@ -134,9 +151,13 @@ namespace مديريت_تعمير_گاه
                 a.Insert(txtAddTamirkar.Text);
                 txtAddTamirkar.Text = "";
             }
-            catch
+            catch (SqliteException ex) when (ex.ErrorCode == SQLiteErrorCode.Constraint)
             {
                 lblTamirkar.Text = "ورودی تکراری است";
+            }
+            catch (Exception ex)
+            {
+                lblTamirkar.Text = ex.Message;
             }
         }
 
