@@ -44,7 +44,7 @@ namespace مديريت_تعمير_گاه
             this.btnDelTahvildar = new System.Windows.Forms.Button();
             this.btnAddTahvildar = new System.Windows.Forms.Button();
             this.txtAddTahvildar = new System.Windows.Forms.TextBox();
-            this.lblNew2 = new System.Windows.Forms.TabPage();
+            this.tabPageRamz = new System.Windows.Forms.TabPage();
             this.label2 = new System.Windows.Forms.Label();
             this.label1 = new System.Windows.Forms.Label();
             this.txtRamz = new System.Windows.Forms.TextBox();
@@ -76,7 +76,7 @@ namespace مديريت_تعمير_گاه
             this.groupBox3.SuspendLayout();
             this.groupBox2.SuspendLayout();
             this.groupBox1.SuspendLayout();
-            this.lblNew2.SuspendLayout();
+            this.tabPageRamz.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tblRamzBindingSource1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).BeginInit();
             this.tabPage1.SuspendLayout();
@@ -89,7 +89,7 @@ namespace مديريت_تعمير_گاه
             // tabControl1
             // 
             this.tabControl1.Controls.Add(this.tabPage2);
-            this.tabControl1.Controls.Add(this.lblNew2);
+            this.tabControl1.Controls.Add(this.tabPageRamz);
             this.tabControl1.Controls.Add(this.tabPage1);
             this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl1.Font = new System.Drawing.Font("2  Nazanin", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
@@ -413,27 +413,27 @@ namespace مديريت_تعمير_گاه
             this.txtAddTahvildar.TabIndex = 0;
             this.txtAddTahvildar.TextChanged += new System.EventHandler(this.txtAddTahvildar_TextChanged);
             // 
-            // lblNew2
+            // tabPageRamz
             // 
-            this.lblNew2.BackColor = System.Drawing.SystemColors.Control;
-            this.lblNew2.Controls.Add(this.label2);
-            this.lblNew2.Controls.Add(this.label1);
-            this.lblNew2.Controls.Add(this.txtRamz);
-            this.lblNew2.Controls.Add(this.txtNew2);
-            this.lblNew2.Controls.Add(this.txtNew);
-            this.lblNew2.Controls.Add(this.label5);
-            this.lblNew2.Controls.Add(this.lblNew);
-            this.lblNew2.Controls.Add(this.txtGhabl);
-            this.lblNew2.Controls.Add(this.lblGabl);
-            this.lblNew2.Controls.Add(this.btnSave);
-            this.lblNew2.Controls.Add(this.checkBox1);
-            this.lblNew2.Location = new System.Drawing.Point(4, 32);
-            this.lblNew2.Name = "lblNew2";
-            this.lblNew2.Padding = new System.Windows.Forms.Padding(3);
-            this.lblNew2.Size = new System.Drawing.Size(628, 338);
-            this.lblNew2.TabIndex = 0;
-            this.lblNew2.Text = "      تغییر رمز         ";
-            this.lblNew2.Click += new System.EventHandler(this.tabPage1_Click);
+            this.tabPageRamz.BackColor = System.Drawing.SystemColors.Control;
+            this.tabPageRamz.Controls.Add(this.label2);
+            this.tabPageRamz.Controls.Add(this.label1);
+            this.tabPageRamz.Controls.Add(this.txtRamz);
+            this.tabPageRamz.Controls.Add(this.txtNew2);
+            this.tabPageRamz.Controls.Add(this.txtNew);
+            this.tabPageRamz.Controls.Add(this.label5);
+            this.tabPageRamz.Controls.Add(this.lblNew);
+            this.tabPageRamz.Controls.Add(this.txtGhabl);
+            this.tabPageRamz.Controls.Add(this.lblGabl);
+            this.tabPageRamz.Controls.Add(this.btnSave);
+            this.tabPageRamz.Controls.Add(this.checkBox1);
+            this.tabPageRamz.Location = new System.Drawing.Point(4, 32);
+            this.tabPageRamz.Name = "tabPageRamz";
+            this.tabPageRamz.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPageRamz.Size = new System.Drawing.Size(628, 338);
+            this.tabPageRamz.TabIndex = 0;
+            this.tabPageRamz.Text = "      تغییر رمز         ";
+            this.tabPageRamz.Click += new System.EventHandler(this.tabPage1_Click);
             // 
             // label2
             // 
@@ -668,8 +668,8 @@ namespace مديريت_تعمير_گاه
             this.groupBox2.PerformLayout();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
-            this.lblNew2.ResumeLayout(false);
-            this.lblNew2.PerformLayout();
+            this.tabPageRamz.ResumeLayout(false);
+            this.tabPageRamz.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tblRamzBindingSource1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataSet1)).EndInit();
             this.tabPage1.ResumeLayout(false);
@@ -683,7 +683,7 @@ namespace مديريت_تعمير_گاه
 
         }
 
-        private System.Windows.Forms.TabPage lblNew2;
+        private System.Windows.Forms.TabPage tabPageRamz;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.TextBox txtGhabl;
         private System.Windows.Forms.Label lblGabl;

@@ -81,7 +81,7 @@ namespace مديريت_تعمير_گاه.Tests
         [Fact]
         public void ChangePasswordStoresTheNewOneAndClearsTheFields()
         {
-            ShowTab("lblNew2");
+            ShowTab("tabPageRamz");
             Type("txtGhabl", "1234");
             Type("txtNew", "5678");
             Type("txtNew2", "5678");
@@ -91,7 +91,7 @@ namespace مديريت_تعمير_گاه.Tests
 
             // Opened again, the window takes the new password as the old one, and no longer the first.
             Open();
-            ShowTab("lblNew2");
+            ShowTab("tabPageRamz");
             Type("txtGhabl", "1234");
             Type("txtNew", "");
             Assert.Equal("رمز قبلی اشتباه است", Find<Label>("label1").Text);
@@ -104,7 +104,7 @@ namespace مديريت_تعمير_گاه.Tests
         public void ChangePasswordRefusesWrongOldPasswordOrUnlikeRepeat()
         {
             object first = Sql("SELECT Ramz FROM tblRamz");
-            ShowTab("lblNew2");
+            ShowTab("tabPageRamz");
             Assert.False(Find<Button>("btnSave").Enabled);
             Type("txtGhabl", "0000");
             Type("txtNew", "5678");
@@ -128,7 +128,7 @@ namespace مديريت_تعمير_گاه.Tests
         [Fact]
         public void LoginFormSettingIsStoredAndShownWhenOpenedAgain()
         {
-            ShowTab("lblNew2");
+            ShowTab("tabPageRamz");
             Find<CheckBox>("checkBox1").Checked = false;
             Assert.Equal(0L, Sql("SELECT loginform FROM tblsetting"));
             Open();
