@@ -56,8 +56,7 @@ namespace مديريت_تعمير_گاه
         {
             this.tblsettingTableAdapter.Fill(this.dataSet1.tblsetting);
             this.tblRamzTableAdapter.Fill(this.dataSet1.tblRamz);
-            مديريت_تعمير_گاه.DataSet1TableAdapters.tblsettingTableAdapter Tsetting = new DataSet1TableAdapters.tblsettingTableAdapter();
-            Tsetting.Fill(this.dataSet1.tblsetting);
+            new DataSet1TableAdapters.tblsettingTableAdapter().Fill(this.dataSet1.tblsetting);
             if (this.dataSet1.tblsetting.Rows[0]["loginform"].ToString() == "1")
                 this.checkBox1.Checked = true;
             else
@@ -68,9 +67,7 @@ namespace مديريت_تعمير_گاه
         {
             try
             {
-                DataSet1TableAdapters.tblAddTahvildarTableAdapter a;
-                a = new DataSet1TableAdapters.tblAddTahvildarTableAdapter();
-                a.Insert(txtAddTahvildar.Text);
+                new DataSet1TableAdapters.tblAddTahvildarTableAdapter().Insert(txtAddTahvildar.Text);
             }
             catch (SqliteException ex) when (ex.ErrorCode == SQLiteErrorCode.Constraint)
             {
@@ -86,9 +83,7 @@ namespace مديريت_تعمير_گاه
         {
             try
             {
-                DataSet1TableAdapters.tblAddTypeTableAdapter a;
-                a = new DataSet1TableAdapters.tblAddTypeTableAdapter();
-                a.Insert(txtAddType.Text);
+                new DataSet1TableAdapters.tblAddTypeTableAdapter().Insert(txtAddType.Text);
             }
             catch (SqliteException ex) when (ex.ErrorCode == SQLiteErrorCode.Constraint)
             {
@@ -109,9 +104,7 @@ namespace مديريت_تعمير_گاه
         {
             try
             {
-                DataSet1TableAdapters.tblAddEiradTableAdapter a;
-                a = new DataSet1TableAdapters.tblAddEiradTableAdapter();
-                a.Insert(txtAddEirad.Text);
+                new DataSet1TableAdapters.tblAddEiradTableAdapter().Insert(txtAddEirad.Text);
             }
             catch (SqliteException ex) when (ex.ErrorCode == SQLiteErrorCode.Constraint)
             {
@@ -127,9 +120,7 @@ namespace مديريت_تعمير_گاه
         {
             try
             {
-                DataSet1TableAdapters.tblAddKhadamatTableAdapter a;
-                a = new DataSet1TableAdapters.tblAddKhadamatTableAdapter();
-                a.Insert(txtAddKhadamat.Text);
+                new DataSet1TableAdapters.tblAddKhadamatTableAdapter().Insert(txtAddKhadamat.Text);
                 txtAddKhadamat.Text = "";
             }
             catch (SqliteException ex) when (ex.ErrorCode == SQLiteErrorCode.Constraint)
@@ -146,9 +137,7 @@ namespace مديريت_تعمير_گاه
         {
             try
             {
-                DataSet1TableAdapters.tblAddTamirkarTableAdapter a;
-                a = new DataSet1TableAdapters.tblAddTamirkarTableAdapter();
-                a.Insert(txtAddTamirkar.Text);
+                new DataSet1TableAdapters.tblAddTamirkarTableAdapter().Insert(txtAddTamirkar.Text);
                 txtAddTamirkar.Text = "";
             }
             catch (SqliteException ex) when (ex.ErrorCode == SQLiteErrorCode.Constraint)
@@ -163,39 +152,29 @@ namespace مديريت_تعمير_گاه
 
         private void btnDelTahvildar_Click(object sender, EventArgs e)
         {
-            DataSet1TableAdapters.tblAddTahvildarTableAdapter a;
-            a = new DataSet1TableAdapters.tblAddTahvildarTableAdapter();
-            a.Delete(txtAddTahvildar.Text);
+            new DataSet1TableAdapters.tblAddTahvildarTableAdapter().Delete(txtAddTahvildar.Text);
         }
 
         private void btnDelKhadamat_Click(object sender, EventArgs e)
         {
-            DataSet1TableAdapters.tblAddKhadamatTableAdapter a;
-            a = new DataSet1TableAdapters.tblAddKhadamatTableAdapter();
-            a.Delete(txtAddKhadamat.Text);
+            new DataSet1TableAdapters.tblAddKhadamatTableAdapter().Delete(txtAddKhadamat.Text);
             txtAddKhadamat.Text = "";
         }
 
         private void btnDelTamirkar_Click(object sender, EventArgs e)
         {
-            DataSet1TableAdapters.tblAddTamirkarTableAdapter a;
-            a = new DataSet1TableAdapters.tblAddTamirkarTableAdapter();
-            a.Delete(txtAddTamirkar.Text);
+            new DataSet1TableAdapters.tblAddTamirkarTableAdapter().Delete(txtAddTamirkar.Text);
             txtAddTamirkar.Text = "";
         }
 
         private void btnDelType_Click(object sender, EventArgs e)
         {
-            DataSet1TableAdapters.tblAddTypeTableAdapter a;
-            a = new DataSet1TableAdapters.tblAddTypeTableAdapter();
-            a.Delete(txtAddType.Text);
+            new DataSet1TableAdapters.tblAddTypeTableAdapter().Delete(txtAddType.Text);
         }
 
         private void btnDelEirad_Click(object sender, EventArgs e)
         {
-            DataSet1TableAdapters.tblAddEiradTableAdapter a;
-            a = new DataSet1TableAdapters.tblAddEiradTableAdapter();
-            a.Delete(txtAddEirad.Text);
+            new DataSet1TableAdapters.tblAddEiradTableAdapter().Delete(txtAddEirad.Text);
         }
 
         private void txtAddTamirkar_TextChanged(object sender, EventArgs e)
@@ -304,16 +283,13 @@ namespace مديريت_تعمير_گاه
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
-            DataSet1TableAdapters.tblsettingTableAdapter Tsetting;
             if (checkBox1.Checked)
             {
-                Tsetting = new DataSet1TableAdapters.tblsettingTableAdapter();
-                Tsetting.UpdateQueryLoginForm(1);
+                new DataSet1TableAdapters.tblsettingTableAdapter().UpdateQueryLoginForm(1);
             }
             else
             {
-                Tsetting = new DataSet1TableAdapters.tblsettingTableAdapter();
-                Tsetting.UpdateQueryLoginForm(0);
+                new DataSet1TableAdapters.tblsettingTableAdapter().UpdateQueryLoginForm(0);
             }
         }
 
