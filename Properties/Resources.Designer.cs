@@ -1,10 +1,6 @@
-using System;
-
 namespace مديريت_تعمير_گاه.Properties {
-    using System.Reflection;
-
     /// <summary>
-    ///   Resource strongly typed .
+    ///   A strongly typed resource class, for looking up images.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -19,7 +15,7 @@ namespace مديريت_تعمير_گاه.Properties {
         internal Resources() {
         }
         /// <summary>
-        ///   Returns the cached ResourceManager instance .
+        ///   Returns the cached ResourceManager instance.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager {
@@ -34,7 +30,6 @@ namespace مديريت_تعمير_گاه.Properties {
         /// <summary>
         ///   Overrides the current thread's CurrentUICulture property for all
         ///   resource lookups using this strongly typed resource class.
-        ///   .
         /// </summary>
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Globalization.CultureInfo Culture {
